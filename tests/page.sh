@@ -17,7 +17,7 @@ post() { # posts the form back with the page's hidden fields; sets answer, and r
     result="$(tail -n 1 <<<"$answer") $(sed -n '/id="ValidationSummary1"/,/<\/div>/p' <<<"$answer" | grep -o '<li>[^<]*' | sed 's/<li>//' | paste -sd '|')"
 }
 
-# Job 1: the page renders whole, its tags balanced.
+# The page renders whole, its tags balanced.
 balanced=$(python3 -c '
 import sys, html.parser
 void = {"area","base","br","col","embed","hr","img","input","link","meta","source","track","wbr"}
@@ -36,7 +36,7 @@ done
 check "page holds the tab" "$(grep -c '<span>User</span>' <<<"$page")" 1
 check "page holds the script manager's scripts" "$(grep -c "_initialize('RadScriptManager1'" <<<"$page")" 1
 
-# Jobs 2 to 4: Save validates.
+# Save validates.
 post -d SaveButton=Save
 check "Save, fields empty" "$result" "200 User name is required.|Login ID is required.|Password is required.|Mail address is required.|Telephone is required."
 post -d SaveButton=Save -d UserNameTextBox=Bob -d LoginIdTextBox=ab -d PasswordTextBox=letters -d MailAddressTextBox=bob -d TelephoneTextBox=12x
@@ -45,7 +45,7 @@ post -d SaveButton=Save -d UserNameTextBox=Bob -d LoginIdTextBox=bob_01 --data-u
 check "Save, good values" "$result" "200 "
 check "Save, good values stay" "$(grep -o 'value="[^"]*" name="[A-Za-z]*TextBox"' <<<"$answer" | paste -sd ' ')" 'value="Bob" name="UserNameTextBox" value="bob_01" name="LoginIdTextBox" value="bob@example.com" name="MailAddressTextBox" value="03-1234-5678" name="TelephoneTextBox"'
 
-# Job 5: Cancel does not validate.
+# Cancel does not validate.
 post -d CancelButton=Cancel
 check "Cancel, fields empty" "$result" "200 "
 
